@@ -36,7 +36,6 @@ namespace gyakorlasdogara0920
 
          public string fejezetKezdopontMeghataroz()
         {
-           int id=0;
            string fejezetnev="";
            int eltelt =0;
 
